@@ -26,10 +26,9 @@ namespace SalesManagementSystem.DAL.ViewModel
             // Every new instance opens its own database context.
             db = new SalesManagementEntities();
 
-            // Only questions that are active and not deleted are listed. The list holds the
-            // question text alone, so a posted choice is a string and is not matched to
-            // SecurityQuestionEntityId.
-            QuestionList = new SelectList(db.SecurityQuestions.Where(s => s.IsActive == true && s.IsDelete == false).Select(c => c.SecurityQuestion1).ToList());
+            // Only questions that are active and not deleted are listed. Each item's value is the
+            // question's SecurityQuestionEntityId, so a posted choice binds to SecurityQuestionEntityId.
+            QuestionList = new SelectList(db.SecurityQuestions.Where(s => s.IsActive == true && s.IsDelete == false).ToList(), "SecurityQuestionEntityId", "SecurityQuestion1");
         }
     }
 }

@@ -141,11 +141,11 @@ namespace SalesManagementSystem.DAL.Tests
         }
 
         [Fact]
-        public void UserFormListsTheTextOfActiveUndeletedQuestions()
+        public void UserFormListsActiveUndeletedQuestionsByTheirId()
         {
             Lookup("SecurityQuestion", "Name of your first pet?", true);
 
-            Assert.Equal(new[] { "|Name of your first pet?" }, Items(new VMUser().QuestionList));
+            Assert.Equal(new[] { "1|Name of your first pet?" }, Items(new VMUser().QuestionList));
         }
 
         [Fact]
