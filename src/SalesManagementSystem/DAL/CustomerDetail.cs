@@ -132,7 +132,7 @@ namespace SalesManagementSystem.DAL
         public virtual City City { get; set; }
         /// <summary>
         /// The numbered duplicates each stand for a separate relationship to the same lookup type.
-        /// The shown code does not say which foreign key each one follows.
+        /// SalesManagementEntities maps the foreign key that each one follows.
         /// </summary>
         public virtual City City1 { get; set; }
         public virtual City City2 { get; set; }
