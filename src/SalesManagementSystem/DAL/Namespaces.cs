@@ -1,4 +1,4 @@
-// Five view models import these namespaces; they hold no types of their own.
+// Four view models import these namespaces; they hold no types of their own.
 namespace SalesManagementSystem.DAL.DataModel
 {
 }
